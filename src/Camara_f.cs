@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Camara_f : MonoBehaviour
+{
+    public Camara_f() => speed = 1f;
+
+    /// <summary>
+    /// A positive wheel value lowers the field of view, zooming in. speed scales each step.
+    /// </summary>
+    public virtual void Update() => GetComponent<Camera>().fieldOfView -= Input.GetAxis("Mouse ScrollWheel") * speed;
+
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class Rotacion : MonoBehaviour
+{
+    public Rotacion() => speed = 1f;
+
+    /// <summary>
+    /// Turns speed degrees per second about the local Y axis. At 1, a full turn takes 360 seconds.
+    /// </summary>
+    public virtual void Update() => transform.Rotate(0, speed * Time.deltaTime, 0);
+
+    public virtual void Main()
+    {
+    }
+}
