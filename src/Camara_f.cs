@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Camara_f : MonoBehaviour
 {
+    public float speed;
+
     public Camara_f() => speed = 1f;
 
     /// <summary>

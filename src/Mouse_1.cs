@@ -4,6 +4,14 @@ using UnityEngine;
 [Serializable]
 public partial class Mouse_1 : MonoBehaviour
 {
+    public float speed;
+    public float friction;
+    public float lerpSpeed;
+    public float xDeg;
+    public float yDeg;
+    public Quaternion fromRotation;
+    public Quaternion toRotation;
+
     public Mouse_1()
     {
     }

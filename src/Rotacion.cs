@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Rotacion : MonoBehaviour
 {
+    public float speed;
+
     public Rotacion() => speed = 1f;
 
     /// <summary>

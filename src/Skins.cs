@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class Skins : MonoBehaviour
 {
+    public GameObject one;
+    public GameObject two;
+    public GameObject three;
+    public GameObject four;
+    public GameObject five;
+
     public Skins()
     {
     }

@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class textura_1 : MonoBehaviour
 {
+    public Texture one;
+    public Texture two;
+    public Texture three;
+
     public textura_1()
     {
     }
