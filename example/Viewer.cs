@@ -85,8 +85,8 @@ public class Viewer
     /// <summary>The clip playing, each skin shown or hidden with its texture, the field of view, the model's rotation.</summary>
     public string State() => string.Join(" | ",
         "clip " + model.GetComponent<Animation>().playing,
-        string.Join(" ", skins.Select((skin, i) =>
-            $"{i + 1}:{(skin.GetComponent<Renderer>().enabled ? "shown" : "hidden")}:{skin.GetComponent<Renderer>().material.mainTexture?.name}")),
+        string.Join(" ", skins.Select(skin => skin.GetComponent<Renderer>()).Select((renderer, i) =>
+            $"{i + 1}:{(renderer.enabled ? "shown" : "hidden")}:{renderer.material.mainTexture?.name}")),
         FormattableString.Invariant($"fov {camera.GetComponent<Camera>().fieldOfView:0.##}"),
         "rotation " + model.transform.rotation);
 }

@@ -15,7 +15,7 @@ public class ViewerTests
         Variable.animacion = Variable.One = Variable.Two = Variable.Three = Variable.Four = Variable.Five = 1;
     }
 
-    private static float Dot(Quaternion a, Quaternion b) => Math.Abs(a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w);
+    private static float Dot(Quaternion a, Quaternion b) => Math.Abs(Quaternion.Dot(a, b));
 
     [Fact]
     public void ButtonOfEachColumnPlaysItsClip()

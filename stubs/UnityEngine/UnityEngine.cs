@@ -78,11 +78,13 @@ namespace UnityEngine
             return new Quaternion(ax * sin, ay * sin, az * sin, MathF.Cos(half));
         }
 
+        public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+
         /// <summary>Moves from a toward b along the shorter way; t is clamped to 0..1 and the result normalised.</summary>
         public static Quaternion Lerp(Quaternion a, Quaternion b, float t)
         {
             t = Math.Clamp(t, 0f, 1f);
-            var sign = a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w < 0 ? -1f : 1f;
+            var sign = Dot(a, b) < 0 ? -1f : 1f;
             var q = new Quaternion(a.x + (sign * b.x - a.x) * t, a.y + (sign * b.y - a.y) * t,
                 a.z + (sign * b.z - a.z) * t, a.w + (sign * b.w - a.w) * t);
             var length = MathF.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
