@@ -8,10 +8,6 @@ using UnityEngine;
 [Serializable]
 public class Animaciones : MonoBehaviour
 {
-    public Animaciones()
-    {
-    }
-
     public virtual void Update()
     {
         // Codes 1 to 28 must match the numbers Buttons.cs assigns. Each clip name must match a
@@ -47,9 +43,5 @@ public class Animaciones : MonoBehaviour
         else if (Variable.animacion == 26) GetComponent<Animation>().CrossFade("Attack_1");
         else if (Variable.animacion == 27) GetComponent<Animation>().CrossFade("Attack_2");
         else if (Variable.animacion == 28) GetComponent<Animation>().CrossFade("Attack_3");
-    }
-
-    public virtual void Main()
-    {
     }
 }

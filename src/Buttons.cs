@@ -8,10 +8,6 @@ using UnityEngine;
 [Serializable]
 public class Buttons : MonoBehaviour
 {
-    public Buttons()
-    {
-    }
-
     public virtual void OnGUI()
     {
         // First column sits at x=10, with rows 20 pixels apart starting at y=40, so the eighteenth
@@ -47,9 +43,5 @@ public class Buttons : MonoBehaviour
         if (GUI.Button(new Rect(100, 180, 80, 18), "Attack_1")) Variable.animacion = 26;
         if (GUI.Button(new Rect(100, 200, 80, 18), "Attack_2")) Variable.animacion = 27;
         if (GUI.Button(new Rect(100, 220, 80, 18), "Attack_3")) Variable.animacion = 28;
-    }
-
-    public virtual void Main()
-    {
     }
 }

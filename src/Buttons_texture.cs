@@ -8,10 +8,6 @@ using UnityEngine;
 [Serializable]
 public class Buttons_texture : MonoBehaviour
 {
-    public Buttons_texture()
-    {
-    }
-
     public virtual void OnGUI()
     {
         if (GUI.Button(new Rect(580, 140, 60, 20), "Type 1"))
@@ -38,9 +34,5 @@ public class Buttons_texture : MonoBehaviour
             Variable.Four = 3;
             Variable.Five = 3;
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

@@ -12,8 +12,4 @@ public partial class Camara_f : MonoBehaviour
     /// A positive wheel value lowers the field of view, zooming in. speed scales each step.
     /// </summary>
     public virtual void Update() => GetComponent<Camera>().fieldOfView -= Input.GetAxis("Mouse ScrollWheel") * speed;
-
-    public virtual void Main()
-    {
-    }
 }

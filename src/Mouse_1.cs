@@ -12,10 +12,6 @@ public partial class Mouse_1 : MonoBehaviour
     public Quaternion fromRotation;
     public Quaternion toRotation;
 
-    public Mouse_1()
-    {
-    }
-
     public virtual void Update()
     {
         // Only acts while the left button is held. Horizontal motion drives yaw and vertical
@@ -29,9 +25,5 @@ public partial class Mouse_1 : MonoBehaviour
             // Eases toward the target each frame, so the rotation trails the mouse.
             transform.rotation = Quaternion.Lerp(fromRotation, toRotation, Time.deltaTime * lerpSpeed);
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

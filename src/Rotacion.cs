@@ -12,8 +12,4 @@ public partial class Rotacion : MonoBehaviour
     /// Turns speed degrees per second about the local Y axis. At 1, a full turn takes 360 seconds.
     /// </summary>
     public virtual void Update() => transform.Rotate(0, speed * Time.deltaTime, 0);
-
-    public virtual void Main()
-    {
-    }
 }

@@ -10,10 +10,6 @@ public partial class Skins : MonoBehaviour
     public GameObject four;
     public GameObject five;
 
-    public Skins()
-    {
-    }
-
     /// <summary>
     /// Each button enables exactly one of the five renderers and disables the rest, so only one
     /// skin shows. Until a button is pressed, the scene's own renderer states apply.
@@ -65,9 +61,5 @@ public partial class Skins : MonoBehaviour
             four.GetComponent<Renderer>().enabled = false;
             five.GetComponent<Renderer>().enabled = true;
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

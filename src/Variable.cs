@@ -13,16 +13,4 @@ public class Variable : MonoBehaviour
     public static int Three = 1;
     public static int Four = 1;
     public static int Five = 1;
-
-    public Variable()
-    {
-    }
-
-    public virtual void Update()
-    {
-    }
-
-    public virtual void Main()
-    {
-    }
 }

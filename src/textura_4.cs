@@ -8,10 +8,6 @@ public partial class textura_4 : MonoBehaviour
     public Texture two;
     public Texture three;
 
-    public textura_4()
-    {
-    }
-
     public virtual void Update()
     {
         // Reapplied every frame from Variable.Four. Values outside 1 to 3 keep the current
@@ -19,9 +15,5 @@ public partial class textura_4 : MonoBehaviour
         if (Variable.Four == 1) GetComponent<Renderer>().material.mainTexture = one;
         else if (Variable.Four == 2) GetComponent<Renderer>().material.mainTexture = two;
         else if (Variable.Four == 3) GetComponent<Renderer>().material.mainTexture = three;
-    }
-
-    public virtual void Main()
-    {
     }
 }
