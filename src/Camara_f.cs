@@ -4,9 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class Camara_f : MonoBehaviour
 {
-    public float speed;
-
-    public Camara_f() => speed = 1f;
+    public float speed = 1f;
 
     /// <summary>
     /// A positive wheel value lowers the field of view, zooming in. speed scales each step.

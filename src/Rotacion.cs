@@ -4,9 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class Rotacion : MonoBehaviour
 {
-    public float speed;
-
-    public Rotacion() => speed = 1f;
+    public float speed = 1f;
 
     /// <summary>
     /// Turns speed degrees per second about the local Y axis. At 1, a full turn takes 360 seconds.
