@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Camara_f : MonoBehaviour
+public class Camara_f : MonoBehaviour
 {
     public float speed = 1f;
 

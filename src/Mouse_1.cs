@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Mouse_1 : MonoBehaviour
+public class Mouse_1 : MonoBehaviour
 {
     public float speed;
     public float friction;

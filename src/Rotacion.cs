@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Rotacion : MonoBehaviour
+public class Rotacion : MonoBehaviour
 {
     public float speed = 1f;
 

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class Skins : MonoBehaviour
+public class Skins : MonoBehaviour
 {
     public GameObject one;
     public GameObject two;

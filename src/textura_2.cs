@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class textura_2 : MonoBehaviour
+public class textura_2 : MonoBehaviour
 {
     public Texture one;
     public Texture two;

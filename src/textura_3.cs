@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class textura_3 : MonoBehaviour
+public class textura_3 : MonoBehaviour
 {
     public Texture one;
     public Texture two;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class textura_4 : MonoBehaviour
+public class textura_4 : MonoBehaviour
 {
     public Texture one;
     public Texture two;
